@@ -114,6 +114,40 @@ namespace WebServiceCRA.cra21 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Desistencia", WrapperNamespace="urn:cradf.crateste.com.br", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DesistenciaRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string userArq;
+        
+        public DesistenciaRequest() {
+        }
+        
+        public DesistenciaRequest(string userArq) {
+            this.userArq = userArq;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DesistenciaResponse", WrapperNamespace="urn:cradf.crateste.com.br", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DesistenciaResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string @return;
+
+        public DesistenciaResponse() {
+        }
+        
+        public DesistenciaResponse(string @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="Cancelamento", WrapperNamespace="urn:cradf.crateste.com.br", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -228,6 +262,7 @@ namespace WebServiceCRA.cra21 {
         public servercraPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public servercraPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -239,6 +274,7 @@ namespace WebServiceCRA.cra21 {
         public servercraPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public servercraPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
